@@ -4,6 +4,17 @@ namespace CraftStudioCommon.ProjectData
 {
     public partial class ScriptNodeData
     {
+        private static Dictionary<ScriptNodeType, ScriptNodeTypeInfo> sNodeTypeInfos;
+
+        /// <summary>
+        /// The behaviour flags and input slots of one node type. A type with no entry in the table
+        /// throws KeyNotFoundException.
+        /// </summary>
+        public static ScriptNodeTypeInfo GetNodeTypeInfo(ScriptNodeType nodeType)
+        {
+            return sNodeTypeInfos[nodeType];
+        }
+
         /// <summary>
         /// Static constructor: the runtime runs it once, before the first access to any static
         /// member of the class, and does not run it again. If anything in the table throws here,
