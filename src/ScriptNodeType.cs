@@ -26,10 +26,6 @@ namespace CraftStudioCommon.ProjectData
 
         // boolean
         BooleanNot,
-        /// <summary>
-        /// The "physics" grouping comment appears twice; PhysicsSetGravity and the body members
-        /// below are separate runs in numbering order.
-        /// </summary>
         BooleanOp,
 
         // compare
@@ -103,6 +99,10 @@ namespace CraftStudioCommon.ProjectData
         AudioSetMasterVolume,
 
         // physics
+        /// <summary>
+        /// The "physics" grouping comment appears twice; PhysicsSetGravity and the body members
+        /// below are separate runs in numbering order.
+        /// </summary>
         PhysicsSetGravity,
 
         // gameobject
